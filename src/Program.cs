@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+using BrisaZo.Common;
+using BrisaZo.Util;
+
+namespace BrisaZo
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            CLog.InitLogging(AppDomain.CurrentDomain.BaseDirectory + "TracerX.xml");
+            Application.EnableVisualStyles();
+            CParam.Init();
+            AppEquipInfo.InitEvent();
+        }
+    }
+}
