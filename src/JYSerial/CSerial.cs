@@ -41,6 +41,7 @@ namespace JYSerial
         /// </summary>
         public static int ReadTimeOutDly = 0;
         private static JYModbus.CModbusReg mrcvreg;
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
         #endregion
 
         #region 通讯部分
@@ -52,6 +53,7 @@ namespace JYSerial
             try
             {
                 CSerial.getInfo();
+                CSerial.Open();
             }
             catch (System.Exception ex)
             {
@@ -318,6 +320,9 @@ namespace JYSerial
                     dly -= 5;
                 else
                     dly = 0;
+                // Mono never raises DataReceived, so the waiting reader hands the bytes on itself.
+                if (IsMono && comm != null && comm.IsOpen && comm.BytesToRead > 0)
+                    comm_DataReceived(comm, null);
                 if (IsRcvOk)
                 {
                     return mrcvreg;
