@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BrisaZo.Common;
 using BrisaZo.Util;
+using BrisaZo.View;
 
 namespace BrisaZo
 {
@@ -14,6 +15,7 @@ namespace BrisaZo
             Application.EnableVisualStyles();
             CParam.Init();
             AppEquipInfo.InitEvent();
+            Application.Run(new FrmMain());
         }
     }
 }

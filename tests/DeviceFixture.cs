@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using BrisaZo.Common;
+using BrisaZo.View;
 using JYSerial;
 using Xunit;
 
@@ -18,6 +20,7 @@ namespace Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "brisazo-" + Guid.NewGuid().ToString("N"));
         private readonly Process socat;
         private Process device;
+        private FrmMain main;
         public string AppPort { get { return Path.Combine(dir, "app"); } }
 
         public DeviceFixture()
@@ -26,10 +29,56 @@ namespace Tests
             socat = Start("socat", string.Format("pty,raw,echo=0,link={0}/app pty,raw,echo=0,link={0}/dev", dir));
             Assert.True(WaitFor(() => File.Exists(Path.Combine(dir, "dev")) && File.Exists(AppPort), 5000));
             StartDevice();
-            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "Config");
             SavePort(AppPort);
+            CParam.Init();
             AppEquipInfo.InitEvent();
             Assert.True(WaitFor(() => CSerial.comm != null && CSerial.comm.IsOpen, 5000));
+        }
+
+        /// <summary>
+        /// The main window, started on first use on a thread of its own, as Program.Main runs it.
+        /// It stays open to the end of the run, as the screens' handlers stay subscribed.
+        /// </summary>
+        public FrmMain Main
+        {
+            get
+            {
+                if (main == null)
+                {
+                    ManualResetEvent shown = new ManualResetEvent(false);
+                    Thread ui = new Thread(() =>
+                    {
+                        main = new FrmMain();
+                        main.Shown += (s, e) => shown.Set();
+                        Application.Run(main);
+                    });
+                    ui.IsBackground = true;
+                    ui.SetApartmentState(ApartmentState.STA);
+                    ui.Start();
+                    shown.WaitOne();
+                }
+                return main;
+            }
+        }
+
+        public T Ui<T>(Func<T> func)
+        {
+            return (T)Main.Invoke(func);
+        }
+
+        public void Ui(Action action)
+        {
+            Main.Invoke(action);
+        }
+
+        public bool WaitForUi(Func<bool> condition)
+        {
+            return WaitFor(() => Ui(condition), 5000);
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
         }
 
         public static void SavePort(string port)
