@@ -72,6 +72,7 @@ namespace Tests
                     Get<Button>(device.Main, "btnOpen").PerformClick();
                 });
                 Assert.Equal("SERIAL", AppEquipInfo.SelMode);
+                Assert.Equal(LoginUser.SystemName, device.Ui(() => device.Main.Text));
                 Assert.Equal(3, CEquipAI.RegNum);
                 Assert.Contains("CEquipAIRegNum=\"3\"", File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "Config/JY_SerialPort.xml"));
                 Assert.True(device.WaitForUi(() => Get<TextBox>(device.Main, "txtLog").Text.Contains("打开串口")

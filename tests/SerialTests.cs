@@ -14,14 +14,16 @@ namespace Tests
         public SerialTests(DeviceFixture device)
         {
             this.device = device;
+            AppEquipInfo.SelMode = "";
         }
 
         [Fact]
         public void InitJobOpensThePortFromTheSettingsFile()
         {
+            System.IO.Ports.SerialPort before = CSerial.comm;
             CSerial.CPortName = "elsewhere";
             AppEquipInfo.AddOprParam("Init", "初始化系统参数");
-            Assert.True(DeviceFixture.WaitFor(() => CSerial.CPortName == device.AppPort && CSerial.comm != null && CSerial.comm.IsOpen, 5000));
+            Assert.True(DeviceFixture.WaitFor(() => CSerial.comm != before && CSerial.comm != null && CSerial.comm.IsOpen, 5000));
             Assert.Equal(device.AppPort, CSerial.comm.PortName);
         }
 

@@ -1,3 +1,5 @@
+using System;
+
 namespace JYModbus
 {
     /// <summary>
@@ -19,13 +21,7 @@ namespace JYModbus
 
         public static byte[] UShortToByte(ushort[] values, int offset, int count)
         {
-            byte[] bytes = new byte[2 * count];
-            for (int i = 0; i < count; i++)
-            {
-                bytes[2 * i] = (byte)(values[offset + i] >> 8);
-                bytes[2 * i + 1] = (byte)values[offset + i];
-            }
-            return bytes;
+            return ShortToByte(Array.ConvertAll(values, v => (short)v), offset, count);
         }
 
         public static byte[] Int32ToByte(int[] values, int offset, int count)
@@ -54,10 +50,7 @@ namespace JYModbus
 
         public static ushort[] ByteToUShort(byte[] bytes, int offset, int count)
         {
-            ushort[] values = new ushort[count / 2];
-            for (int i = 0; i < values.Length; i++)
-                values[i] = (ushort)(bytes[offset + 2 * i] << 8 | bytes[offset + 2 * i + 1]);
-            return values;
+            return Array.ConvertAll(ByteToShort(bytes, offset, count), v => (ushort)v);
         }
 
         /// <summary>
