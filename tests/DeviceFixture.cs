@@ -16,7 +16,7 @@ namespace Tests
     /// </summary>
     public class DeviceFixture : IDisposable
     {
-        public static readonly string[] Presets = { "3000=1600,0,1600,2000,0,2000", "4000=0,2534,0,0,0,0,0,3000", "3100=11,12,13,14" };
+        public static readonly string[] Presets = { "3000=1600,0,1600,2000,0,2000", "4000=0,2534,0,0,0,0,0,3000", "3100=11,12,13,14", "1000=100,101,102,103,104,105,106,107,108,109,110" };
         private readonly string dir = Path.Combine(Path.GetTempPath(), "brisazo-" + Guid.NewGuid().ToString("N"));
         private readonly Process socat;
         private Process device;

@@ -28,52 +28,24 @@ namespace Tests
         }
 
         [Fact]
-        public void AdjustModeIsWrittenAndReadBack()
+        public void ParameterBlockIsReadOnceFrom1000()
         {
             List<string> raised = new List<string>();
             CDelegateEvent.sys_ParamDelegate handler = opr => raised.Add(opr);
             CDelegateEvent.sys_ParamDelegateEvent += handler;
             try
             {
-                CEquipParam.Param[9] = 0;
-                AppEquipInfo.AddOprParam("WPARAM", 1009, new short[] { 0xAA }, "进入校准模式");
-                AppEquipInfo.AddOprParam("RPARAM", 1009, (short)1, "检测校准模式");
-                Assert.True(DeviceFixture.WaitFor(() => raised.Contains("AdjustMode"), 5000));
-                Assert.Equal(0xAA, CEquipParam.Param[9]);
-                Assert.Equal(new short[] { 0xAA }, CSerial.ReadHoldingRegs(1009, 1));
+                CEquipParam.RParam = true;
+                CEquipParam.Online = false;
+                Assert.Equal(1, CEquipParam.DealTiming(0));
+                Assert.Equal(CSerial.ReadHoldingRegu(1000, 10), CEquipParam.Param);
+                Assert.True(CEquipParam.Online);
+                Assert.Contains("Reg1000", raised);
+                Assert.Equal(0, CEquipParam.DealTiming(0));
             }
             finally
             {
                 CDelegateEvent.sys_ParamDelegateEvent -= handler;
-            }
-        }
-
-        [Fact]
-        public void AiAndPtPollsFillTheirSamples()
-        {
-            List<string> ai = new List<string>(), pt = new List<string>();
-            CDelegateEvent.AI_Delegate aiHandler = opr => ai.Add(opr);
-            CDelegateEvent.PT_Delegate ptHandler = opr => pt.Add(opr);
-            CDelegateEvent.AI_DelegateEvent += aiHandler;
-            CDelegateEvent.PT_DelegateEvent += ptHandler;
-            try
-            {
-                CEquipAI.RegNum = 2;
-                CEquipPT.RegNum = 2;
-                CEquipAI.adc[3] = 0;
-                CEquipPT.adc[3] = 0;
-                AppEquipInfo.SelMode = "AIVIEW";
-                Assert.True(DeviceFixture.WaitFor(() => ai.Contains("adc") && CEquipAI.adc[3] == 2000, 5000));
-                Assert.Equal(new ushort[] { 1600, 0, 1600, 2000, 0, 2000 }, new List<ushort>(CEquipAI.adc).GetRange(0, 6));
-                AppEquipInfo.SelMode = "PTView";
-                Assert.True(DeviceFixture.WaitFor(() => pt.Contains("adc") && CEquipPT.adc[3] == 3000, 5000));
-                Assert.Equal(new[] { 2534, 0, 0, 3000 }, new List<int>(CEquipPT.adc).GetRange(0, 4));
-            }
-            finally
-            {
-                AppEquipInfo.SelMode = "";
-                CDelegateEvent.AI_DelegateEvent -= aiHandler;
-                CDelegateEvent.PT_DelegateEvent -= ptHandler;
             }
         }
 

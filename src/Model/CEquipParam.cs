@@ -24,7 +24,7 @@ namespace BrisaZo.Model
             {
                 if (RParam)
                 {
-                    ushort[] data = JYSerial.CSerial.ReadHoldingRegu(1001, 10);
+                    ushort[] data = JYSerial.CSerial.ReadHoldingRegu(1000, 10);
                     if (data != null)
                     {
                         for (int i = 0; i < data.Length; i++)
