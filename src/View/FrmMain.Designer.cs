@@ -254,7 +254,6 @@ namespace BrisaZo.View
             // 
             this.lblInfo1.Name = "lblInfo1";
             this.lblInfo1.Size = new System.Drawing.Size(29, 17);
-            this.lblInfo1.Text = "离线";
             // 
             // lblInfo2
             // 
