@@ -93,7 +93,7 @@ namespace BrisaZo.Common
         /// <summary>
         /// 操作类型队列
         /// </summary>
-        public static Queue<OprParam> qOprParam = new Queue<OprParam>();
+        public static ConcurrentQueue<OprParam> qOprParam = new ConcurrentQueue<OprParam>();
         /// <summary>
         /// 读通道信息
         /// </summary>
@@ -167,8 +167,9 @@ namespace BrisaZo.Common
             {
                 //延时5ms
                 Thread.Sleep(5);
-                while (qOprParam.Count != 0)
-                    DealOprCodeQueue(qOprParam.Dequeue());
+                OprParam code;
+                while (qOprParam.TryDequeue(out code))
+                    DealOprCodeQueue(code);
                 //定时检测
 
                 DealTiming();
