@@ -37,7 +37,7 @@ namespace Tests
 
         /// <summary>
         /// The main window, started on first use on a thread of its own, as Program.Main runs it.
-        /// It stays open to the end of the run, as the screens' handlers stay subscribed.
+        /// It stays open to the end of the run.
         /// </summary>
         public FrmMain Main
         {

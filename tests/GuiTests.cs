@@ -178,6 +178,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ClosedWindowGetsNoMoreEvents()
+        {
+            device.Ui(() =>
+            {
+                BrisaZo.View.FrmMain closed = new BrisaZo.View.FrmMain();
+                closed.Show();
+                // Each screen subscribes when its page is first shown.
+                TabControl tabs = DeviceFixture.Find<TabControl>(closed, "tabMain");
+                foreach (TabPage page in tabs.TabPages)
+                    tabs.SelectedTab = page;
+                closed.Close();
+            });
+            // Raised off the UI thread, as the worker raises them: a closed screen still subscribed
+            // would Invoke on its destroyed window and throw.
+            CDelegateEvent.AI_DelegateEvent?.Invoke("none");
+            CDelegateEvent.PT_DelegateEvent?.Invoke("none");
+            CDelegateEvent.sys_ParamDelegateEvent("none");
+            CDelegateEvent.DebugInfo(null, null, null);
+        }
+
+        [Fact]
         public void PtViewShowsTemperaturesAndTogglesCurves()
         {
             Form pt = Select("tabPTView");

@@ -13,6 +13,12 @@ namespace BrisaZo.View
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                // The static events release this form before its window goes.
+                Common.CDelegateEvent.AI_DelegateEvent -= new Common.CDelegateEvent.AI_Delegate(ShowAIDelegate);
+                Common.CDelegateEvent.sys_ParamDelegateEvent -= new Common.CDelegateEvent.sys_ParamDelegate(ShowParamDelegate);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

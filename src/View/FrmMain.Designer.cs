@@ -13,6 +13,13 @@ namespace BrisaZo.View
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                // The static events release this form before its window goes.
+                Common.CSysDebug.DebugEvent -= new Common.CSysDebug.DebugHandler(ShowLog);
+                Common.CDelegateEvent.DebugInfoDelegateEvent -= new Common.CDelegateEvent.DebugInfoDelegate(ShowDebugInfo);
+                Common.CDelegateEvent.sys_ParamDelegateEvent -= new Common.CDelegateEvent.sys_ParamDelegate(ShowParam);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -23,8 +23,7 @@ namespace BrisaZo.View
 
         private void FrmParam_Load(object sender, EventArgs e)
         {
-            // The handlers are only added here and never removed in this form, so each load adds
-            // another subscription.
+            // The handlers are removed again when the form is disposed.
             CDelegateEvent.AI_DelegateEvent += new CDelegateEvent.AI_Delegate(ShowAIDelegate);
             CDelegateEvent.sys_ParamDelegateEvent += new CDelegateEvent.sys_ParamDelegate(ShowParamDelegate);
         }

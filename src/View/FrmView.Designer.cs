@@ -6,6 +6,11 @@ namespace BrisaZo.View
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                // The static events release this form before its window goes.
+                Common.CDelegateEvent.AI_DelegateEvent -= new Common.CDelegateEvent.AI_Delegate(ShowAIDelegate);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
