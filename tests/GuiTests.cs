@@ -119,6 +119,8 @@ namespace Tests
             Form adjust = Select("tabAIAdjust");
             device.Ui(() =>
             {
+                Get<TextBox>(adjust, "txtRealDataMax").Text = "abc";
+                ClickCell(adjust, 7, 1);
                 Get<TextBox>(adjust, "txtRealDataMax").Text = "18000";
                 ClickCell(adjust, 7, 1);
                 Get<Button>(adjust, "btnEnter").PerformClick();
@@ -137,6 +139,9 @@ namespace Tests
             device.Ui(() =>
             {
                 Get<ComboBox>(param, "cbxMode").SelectedIndex = 2;
+                Get<TextBox>(param, "txtMinData").Text = "";
+                Get<Button>(param, "btnWriteAll").PerformClick();
+                ClickCell(param, 6, 1);
                 Get<TextBox>(param, "txtMinData").Text = "0";
                 Get<TextBox>(param, "txtMaxData").Text = "3000";
                 Get<Button>(param, "btnWriteAll").PerformClick();
@@ -163,6 +168,8 @@ namespace Tests
             device.Ui(() =>
             {
                 Get<Button>(dac, "btnEnter").PerformClick();
+                Get<TextBox>(dac, "txtval").Text = "";
+                Get<Button>(dac, "btndac3_test").PerformClick();
                 Get<TextBox>(dac, "txtval").Text = "400";
                 Get<Button>(dac, "btndac3_test").PerformClick();
                 Get<Button>(dac, "btndac2_out500").PerformClick();

@@ -161,9 +161,9 @@ namespace BrisaZo.View
             {
                 //上限校准 
                 adjusttmp[0] = CEquipAI.adc[3 * idx + 2];
-                // Convert.ToUInt16 throws on empty, non-numeric or out-of-range text (above
-                // 65535), and the handler does not catch it.
-                adjusttmp[1] = Convert.ToUInt16(txtRealDataMax.Text);
+                // Empty, non-numeric or out-of-range text (above 65535) writes nothing.
+                if (!ushort.TryParse(txtRealDataMax.Text, out adjusttmp[1]))
+                    return;
 
                 // Each channel owns four registers from 3100; the upper pair (ADC word, real
                 // value) starts at offset 0, the lower pair at offset 2. Channel 2 upper writes
@@ -174,7 +174,8 @@ namespace BrisaZo.View
             {
                 //下限
                 adjusttmp[0] = CEquipAI.adc[3 * idx + 2];
-                adjusttmp[1] = Convert.ToUInt16(txtRealDataMin.Text);
+                if (!ushort.TryParse(txtRealDataMin.Text, out adjusttmp[1]))
+                    return;
                 AppEquipInfo.AddOprParam("WPARAM", 3100 + idx * 4 + 2, adjusttmp, "校准通道" + (idx + 1).ToString() + "下限");
             }
             CEquipAI.RAdjust = 5;

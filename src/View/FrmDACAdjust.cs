@@ -72,10 +72,12 @@ namespace BrisaZo.View
 		private void btndac_aj500_Click(object sender, EventArgs e)
 		{
 			int chlid = Convert.ToInt16(((Button)sender).Tag);
-			short[] val = {Convert.ToInt16(txtAdjustVal1.Text), 500};
+			short[] val = {0, 500};
 			// Each channel owns four registers starting at 2200 + 4*(channel-1), and this handler
 			// writes {measured, 500} to the first two. For channel 3 that is 2208–2209.
-			// Convert.ToInt16 throws if the text is empty, not numeric, or outside -32768..32767.
+			// Text that is empty, not numeric, or outside -32768..32767 writes nothing.
+			if (!short.TryParse(txtAdjustVal1.Text, out val[0]))
+				return;
 			AppEquipInfo.AddOprParam("WPARAM", 2200 + 4*(chlid-1), val , "通道1输出500校准  ");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
@@ -83,7 +85,9 @@ namespace BrisaZo.View
 		private void btndac_aj2500_Click(object sender, EventArgs e)
 		{
 			int chlid = Convert.ToInt16(((Button)sender).Tag);
-			short[] val = {Convert.ToInt16(txtAdjustVal2.Text), 2500 };
+			short[] val = {0, 2500 };
+			if (!short.TryParse(txtAdjustVal2.Text, out val[0]))
+				return;
 			// Writes the actual value measured at the 2500 reference into the second register pair
 			// of this channel's block. For channel 3 the first register is 2200 + 4*2 + 2 = 2210.
 			// The pair is {measured, 2500}, and the measured value comes first.
@@ -99,7 +103,9 @@ namespace BrisaZo.View
 		private void btndac_test_Click(object sender, EventArgs e)
 		{
 			int chlid = Convert.ToInt16(((Button)sender).Tag);
-			short[] val = { Convert.ToInt16(txtval.Text) };
+			short[] val = { 0 };
+			if (!short.TryParse(txtval.Text, out val[0]))
+				return;
 			// Test output registers run from 2000 to 2009, one per channel. The same txtval value
 			// is sent to whichever channel's button was clicked.
 			AppEquipInfo.AddOprParam("WPARAM", 2000 + chlid-1, val , "通道1输出  ");

@@ -124,9 +124,11 @@ namespace BrisaZo.View
             }
             Int16[] Param = new Int16[3];
             Param[0] = (Int16)cbxMode.SelectedIndex;
-            // Convert.ToInt16 throws on empty, non-numeric text or values outside -32768 to 32767.
-            Param[1] = Convert.ToInt16(this.txtMinData.Text);
-            Param[2] = Convert.ToInt16(this.txtMaxData.Text);
+            // Empty, non-numeric text or values outside -32768 to 32767 write nothing.
+            if (!Int16.TryParse(this.txtMinData.Text, out Param[1]) || !Int16.TryParse(this.txtMaxData.Text, out Param[2]))
+            {
+                return;
+            }
             // Register address follows the same three-per-channel layout starting at 3300. Channel
             // 2 writes registers 3306 to 3308.
             AppEquipInfo.AddOprParam("WPARAM", 3300 + chanel * 3, Param, "量程修改");
@@ -164,8 +166,10 @@ namespace BrisaZo.View
             for (int index = 0; index < CEquipAI.RegNum; index++)
             {
                 Param[3 * index] = (Int16)cbxMode.SelectedIndex;
-                Param[3 * index + 1] = Convert.ToInt16(this.txtMinData.Text);
-                Param[3 * index + 2] = Convert.ToInt16(this.txtMaxData.Text);
+                if (!Int16.TryParse(this.txtMinData.Text, out Param[3 * index + 1]) || !Int16.TryParse(this.txtMaxData.Text, out Param[3 * index + 2]))
+                {
+                    return;
+                }
             }
             // One write covers every channel from 3300 upward, so the buffer must hold exactly 3
             // entries per channel in register order.
