@@ -23,9 +23,9 @@ namespace BrisaZo.Common
         {
             if (DebugEvent != null)
             {
-                // The prefix holds infoindex and a timestamp to the second, and each entry ends
-                // with CRLF.
-                string debugInfo = "【 （"+infoindex+"） " + (DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) + "】:  " + info + "\r\n";
+                // The prefix holds infoindex, counted up per entry, and a timestamp to the second,
+                // and each entry ends with CRLF.
+                string debugInfo = "【 （"+infoindex++ +"） " + (DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) + "】:  " + info + "\r\n";
                 DebugEvent(debugInfo);
                 Trace.WriteLine(info);
             }

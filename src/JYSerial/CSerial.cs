@@ -91,6 +91,8 @@ namespace JYSerial
                 comm.RtsEnable = false;
                 comm.ReadTimeout = 10;
                 comm.WriteTimeout = (int)1000;
+                // Removed first, so reopening the same port object keeps a single handler.
+                comm.DataReceived -= new SerialDataReceivedEventHandler(comm_DataReceived);
                 comm.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived);
                 comm.PortName = CPortName;
                 comm.BaudRate = CBaudRate;
@@ -168,7 +170,7 @@ namespace JYSerial
                         // event appends to them.
                         break;
                     }
-                    reg.unid = (string.Format("Serial_{0}_{1}", CSerial.comm, reg.addr));
+                    reg.unid = (string.Format("Serial_{0}_{1}", CSerial.comm.PortName, reg.addr));
                     mrcvreg = reg;
 
                     // The whole buffer is cleared after a good frame, so any bytes that followed
@@ -286,13 +288,14 @@ namespace JYSerial
 
                 doc.AppendChild(root);
                 // The Config folder must already exist; otherwise Save throws and the error is
-                // swallowed.
+                // logged.
                 doc.Save(path);
 
                 return;
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                Log.Error(("串口参数保存失败：" + ex.Message));
             }
         }
         /// <summary>

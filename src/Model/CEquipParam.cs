@@ -49,7 +49,13 @@ namespace BrisaZo.Model
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                // A read that throws counts as a failed read; a listener that throws after a good
+                // read does not.
+                if (ret == 0)
+                    ErrorCnt++;
+            }
             return ret;
         }
 
