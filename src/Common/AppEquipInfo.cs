@@ -319,8 +319,7 @@ namespace BrisaZo.Common
 
             // Matching is case-sensitive, so "PTView" must be written exactly. "SERIAL",
             // "AOADJUST" and unknown modes poll nothing but still log the counters.
-            var qufenStr = AppEquipInfo.SelMode;
-            switch (qufenStr)
+            switch (AppEquipInfo.SelMode)
             {
                 case "SERIAL":
                     break;

@@ -69,7 +69,6 @@ namespace BrisaZo.Common
                     for (int i = 0; i < parentNode.Count; i++)
                     {
                         XmlNode node = parentNode[i];
-                        var str = "通道" + (i + 1);
                         // A missing attribute throws, is logged, and returns false. Earlier
                         // channels may already be overwritten, but Init then resets all 32.
                         strParam[i] = Convert.ToString(node.Attributes["别名"].Value);

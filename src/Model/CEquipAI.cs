@@ -34,7 +34,7 @@ namespace BrisaZo.Model
             {
                 // Reads RegNum * 3 registers from 3000. FrmView uses every third entry as the
                 // channel sample.
-                int result = CSerial.ReadInfo(3000, RegNum * 3, ref adc, CEquipAI.SerialStack);
+                CSerial.ReadInfo(3000, RegNum * 3, ref adc, CEquipAI.SerialStack);
                 if (CDelegateEvent.AI_DelegateEvent != null)
                 {
                     CDelegateEvent.AI_DelegateEvent("adc");
@@ -57,7 +57,7 @@ namespace BrisaZo.Model
                 if (RAdjust > 0)
                 {
                     // RegNum * 4 calibration registers from 3100, so 8 for two channels.
-                    int resultAdj = CSerial.ReadInfo(3100, (ushort)(RegNum * 4), ref adjust1, CEquipAI.SerialStack);
+                    CSerial.ReadInfo(3100, RegNum * 4, ref adjust1, CEquipAI.SerialStack);
                     RAdjust--;
                     if (CDelegateEvent.AI_DelegateEvent != null)
                     {
@@ -66,7 +66,7 @@ namespace BrisaZo.Model
                 }
                 if (ROffset > 0)
                 {
-                    int resultOffset = CSerial.ReadInfo(3300, (ushort)(RegNum *4), ref adjust2, CEquipAI.SerialStack);
+                    CSerial.ReadInfo(3300, RegNum *4, ref adjust2, CEquipAI.SerialStack);
                     ROffset--;
 
                     if (CDelegateEvent.AI_DelegateEvent != null)

@@ -44,7 +44,7 @@ namespace BrisaZo.Model
                 if (RAdjust > 0)
                 {
                     // Four registers per channel from 4200, so 8 for RegNum 2.
-                    int resultAdj = CSerial.ReadInfo(4200, (ushort)(RegNum * 4), ref adjust1, SerialStack);
+                    CSerial.ReadInfo(4200, RegNum * 4, ref adjust1, SerialStack);
                     RAdjust--;
                     if (CDelegateEvent.PT_DelegateEvent != null)
                     {
@@ -53,7 +53,7 @@ namespace BrisaZo.Model
                 }
                 if (ROffset > 0)
                 {
-                    int resultOffset = CSerial.ReadInfo(4500, (ushort)RegNum, ref adjust2, SerialStack);
+                    CSerial.ReadInfo(4500, RegNum, ref adjust2, SerialStack);
                     ROffset--;
 
                     if (CDelegateEvent.PT_DelegateEvent != null)

@@ -23,9 +23,7 @@ namespace BrisaZo.Util
             TracerX.Logger.DefaultBinaryFile.Name = "BrisaZo_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss");
             TracerX.Logger.DefaultBinaryFile.MaxSizeMb = 20u;
             TracerX.Logger.DefaultBinaryFile.CircularStartSizeKb = 1u;
-            bool bOpen = TracerX.Logger.DefaultBinaryFile.Open();
-
-            return bOpen;
+            return TracerX.Logger.DefaultBinaryFile.Open();
         }
 
 
