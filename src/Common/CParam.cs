@@ -71,13 +71,13 @@ namespace BrisaZo.Common
                         XmlNode node = parentNode[i];
                         // A missing attribute throws, is logged, and returns false. Earlier
                         // channels may already be overwritten, but Init then resets all 32.
-                        strParam[i] = Convert.ToString(node.Attributes["别名"].Value);
+                        strParam[i] = node.Attributes["别名"].Value;
                         // Parsing here and ToString in setInfo both use the current culture's
                         // number format.
                         a[i] = Convert.ToDouble(node.Attributes["比例系数a"].Value);
                         b[i] = Convert.ToDouble(node.Attributes["线性系数b"].Value);
                         c[i] = Convert.ToInt16(node.Attributes["小数位数"].Value);
-                        unit[i] = Convert.ToString(node.Attributes["单位"].Value);
+                        unit[i] = node.Attributes["单位"].Value;
                     }
 
                     return true;

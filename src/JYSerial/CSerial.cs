@@ -23,7 +23,7 @@ namespace JYSerial
         /// <summary>
         /// 串口数据缓冲区
         /// </summary>
-        static BrisaZo.Common.DynamicBufferManager ReceiveBuffer = new BrisaZo.Common.DynamicBufferManager((int)4096);
+        static BrisaZo.Common.DynamicBufferManager ReceiveBuffer = new BrisaZo.Common.DynamicBufferManager(4096);
         /// <summary>
         /// 串口数据接受完毕标志
         /// </summary>
@@ -57,10 +57,7 @@ namespace JYSerial
             }
             catch (System.Exception ex)
             {
-                Log.Error(("串口连接失败：" + ex.Message));
-            }
-            finally
-            {
+                Log.Error("串口连接失败：" + ex.Message);
             }
         }
         /// <summary>
@@ -90,14 +87,14 @@ namespace JYSerial
                 comm.NewLine = "\r\n";
                 comm.RtsEnable = false;
                 comm.ReadTimeout = 10;
-                comm.WriteTimeout = (int)1000;
+                comm.WriteTimeout = 1000;
                 // Removed first, so reopening the same port object keeps a single handler.
                 comm.DataReceived -= new SerialDataReceivedEventHandler(comm_DataReceived);
                 comm.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived);
                 comm.PortName = CPortName;
                 comm.BaudRate = CBaudRate;
-                comm.DataBits = (int)8;
-                comm.ReadBufferSize = (int)4096;
+                comm.DataBits = 8;
+                comm.ReadBufferSize = 4096;
                 //需将默认的StopBits.One改为StopBits.Two
                 comm.StopBits = StopBits.Two;
                 comm.Parity = Parity.None;
@@ -108,7 +105,7 @@ namespace JYSerial
             }
             catch (System.Exception ex)
             {
-                Log.Error(("串口打开失败：" + ex.Message));
+                Log.Error("串口打开失败：" + ex.Message);
                 // A fresh unopened port replaces the failed one, so later calls find a non-null
                 // comm.
                 comm = new SerialPort();
@@ -137,7 +134,7 @@ namespace JYSerial
             }
             catch (System.Exception ex)
             {
-                Log.Error(("串口关闭失败：" + ex.Message));
+                Log.Error("串口关闭失败：" + ex.Message);
             }
         }
         /// <summary>
@@ -185,10 +182,10 @@ namespace JYSerial
         /// <summary>
         /// 串口数据发送
         /// </summary>
-        public static bool port_Send(byte[] date)
+        public static bool port_Send(byte[] data)
         {
             if (comm == null)
-                return (bool)false;
+                return false;
             if (!comm.IsOpen)
             {
                 // A failed reopen is not checked; Write then throws and false is returned.
@@ -196,35 +193,35 @@ namespace JYSerial
             }
             try
             {
-                comm.Write(date, (int)0, date.Length);
+                comm.Write(data, 0, data.Length);
             }
             catch (System.Exception)
             {
                 // Closing after a write failure makes the next send reopen the port with current
                 // settings.
                 comm.Close();
-                return (bool)false;
+                return false;
             }
-            return (bool)true;
+            return true;
         }
-        public static bool port_Send(string date)
+        public static bool port_Send(string data)
         {
             if (comm == null)
-                return (bool)false;
+                return false;
             if (!comm.IsOpen)
             {
                 CSerial.Open();
             }
             try
             {
-                comm.Write(date);
+                comm.Write(data);
             }
             catch (System.Exception)
             {
                 comm.Close();
-                return (bool)false;
+                return false;
             }
-            return (bool)true;
+            return true;
         }
         /// <summary>
         /// 获取串口设置
@@ -252,7 +249,7 @@ namespace JYSerial
                     {
                         // Attributes are applied in order; a missing attribute or bad number
                         // throws, is swallowed, and leaves the earlier assignments in place.
-                        CPortName = System.Convert.ToString(xnd.Attributes["CPortName"].Value);
+                        CPortName = xnd.Attributes["CPortName"].Value;
                         CBaudRate = System.Convert.ToInt32(xnd.Attributes["BaudRate"].Value);
 
                         BrisaZo.Model.CEquipAI.RegNum = System.Convert.ToUInt16(xnd.Attributes["CEquipAIRegNum"].Value);
@@ -281,7 +278,7 @@ namespace JYSerial
                 doc.AppendChild(xmldecl);
 
                 System.Xml.XmlElement root = doc.CreateElement("", "Serial", "");
-                root.SetAttribute("CPortName", CPortName.ToString());
+                root.SetAttribute("CPortName", CPortName);
                 root.SetAttribute("BaudRate", CBaudRate.ToString());
                 root.SetAttribute("CEquipAIRegNum", BrisaZo.Model.CEquipAI.RegNum.ToString());
                 root.SetAttribute("CEquipPTRegNum", BrisaZo.Model.CEquipPT.RegNum.ToString());
@@ -295,7 +292,7 @@ namespace JYSerial
             }
             catch (System.Exception ex)
             {
-                Log.Error(("串口参数保存失败：" + ex.Message));
+                Log.Error("串口参数保存失败：" + ex.Message);
             }
         }
         /// <summary>
@@ -338,7 +335,7 @@ namespace JYSerial
         #region modbus通讯部分
         public static byte[] ReadHoldingReg(ushort regstart, ushort regnum)
         {
-            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.ReadHolding, (int)regstart, (int)regnum));
+            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.ReadHolding, regstart, regnum));
             int rqcount = 0;
             // Up to three attempts. Each failed attempt adds to RqErrorCnt, so one call can add up
             // to 3 errors but at most 1 success.
@@ -370,7 +367,7 @@ namespace JYSerial
         }
         public static byte[] ReadInputReg(ushort regstart, ushort regnum)
         {
-            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.ReadInput, (int)regstart, (int)regnum));
+            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.ReadInput, regstart, regnum));
             int rqcount = 0;
             while (rqcount < 3)
             {
@@ -396,7 +393,7 @@ namespace JYSerial
         }
         public static int WriteHoldingReg(ushort regstart, ushort regnum, byte[] bytesrc)
         {
-            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.WriteRegs, (int)regstart, (int)regnum, bytesrc));
+            byte[] snd = JYModbus.CModbus.DealMasterSnd(new JYModbus.CModbusReg(JYModbus.CModbusCode.WriteRegs, regstart, regnum, bytesrc));
             int rqcount = 0;
             while (rqcount < 3)
             {
@@ -505,11 +502,11 @@ namespace JYSerial
             while (index < RegNum)
             {
                 int c = (RegNum - index) > maxRegCou ? maxRegCou : (RegNum - index);
-                short[] snd_buf = CSerial.ReadHoldingRegs((ushort)(RegStart + index), (ushort)c);
-                if (snd_buf != null)
+                short[] rcv_buf = CSerial.ReadHoldingRegs((ushort)(RegStart + index), (ushort)c);
+                if (rcv_buf != null)
                 {
-                    for (int i = 0; i < snd_buf.Length; i++)
-                        buff[index++] = snd_buf[i];
+                    for (int i = 0; i < rcv_buf.Length; i++)
+                        buff[index++] = rcv_buf[i];
                 }
                 else
                 {
@@ -528,11 +525,11 @@ namespace JYSerial
             while (index < RegNum)
             {
                 int c = (RegNum - index) > maxRegCou ? maxRegCou : (RegNum - index);
-                ushort[] snd_buf = CSerial.ReadHoldingRegu((ushort)(RegStart + index), (ushort)c);
-                if (snd_buf != null)
+                ushort[] rcv_buf = CSerial.ReadHoldingRegu((ushort)(RegStart + index), (ushort)c);
+                if (rcv_buf != null)
                 {
-                    for (int i = 0; i < snd_buf.Length; i++)
-                        buff[index++] = snd_buf[i];
+                    for (int i = 0; i < rcv_buf.Length; i++)
+                        buff[index++] = rcv_buf[i];
                 }
                 else
                 {
@@ -552,11 +549,11 @@ namespace JYSerial
             {
                 int c = (RegNum - index) > maxRegCou ? maxRegCou : (RegNum - index);
                 // The register address advances by two per value already read.
-                int[] snd_buf = CSerial.ReadHoldingRegInt32((ushort)(RegStart + 2 * index), (ushort)c);
-                if (snd_buf != null)
+                int[] rcv_buf = CSerial.ReadHoldingRegInt32((ushort)(RegStart + 2 * index), (ushort)c);
+                if (rcv_buf != null)
                 {
-                    for (int i = 0; i < snd_buf.Length; i++)
-                        buff[index++] = snd_buf[i];
+                    for (int i = 0; i < rcv_buf.Length; i++)
+                        buff[index++] = rcv_buf[i];
                 }
                 else
                 {
