@@ -101,11 +101,10 @@ namespace BrisaZo.View
                     {
                         if (dgvView.Rows.Count > i)
                         {
-                            int index = i;
-                            dgvView.Rows[index].Cells["ColADCMax"].Value = CEquipAI.adjust1[i * 4];
-                            dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.adjust1[i * 4 + 1];
-                            dgvView.Rows[index].Cells["ColADCMin"].Value = CEquipAI.adjust1[i * 4 + 2];
-                            dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.adjust1[i * 4 + 3];
+                            dgvView.Rows[i].Cells["ColADCMax"].Value = CEquipAI.adjust1[i * 4];
+                            dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.adjust1[i * 4 + 1];
+                            dgvView.Rows[i].Cells["ColADCMin"].Value = CEquipAI.adjust1[i * 4 + 2];
+                            dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.adjust1[i * 4 + 3];
                         }
                     }
 
@@ -134,16 +133,16 @@ namespace BrisaZo.View
 
         private void dgvView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            bool T = true;
+            bool upper = true;
             switch (e.ColumnIndex)
             {
                 // Column 7 is ColAdjustUp and 8 is ColAdjustDown in the designer order; reordering
                 // columns changes these indices.
                 case 7:
-                    T = true;
+                    upper = true;
                     break;
                 case 8:
-                    T = false;
+                    upper = false;
                     break;
                 default:
                     return;
@@ -157,7 +156,7 @@ namespace BrisaZo.View
                 return;
 
             ushort[] adjusttmp = new ushort[2];
-            if (T)
+            if (upper)
             {
                 //上限校准 
                 adjusttmp[0] = CEquipAI.adc[3 * idx + 2];
@@ -188,7 +187,7 @@ namespace BrisaZo.View
             // Write 170 (0xAA) to register 1009, then queue a read of it so the "AdjustMode"
             // message can report the result.
             AppEquipInfo.AddOprParam("WPARAM", 1009, tmp, "进入校准模式");
-            AppEquipInfo.AddOprParam("RPARAM", 1009, (short)1, "检测校准模式");
+            AppEquipInfo.AddOprParam("RPARAM", 1009, 1, "检测校准模式");
         }
 
         #region 日志

@@ -55,43 +55,43 @@ namespace BrisaZo.View
 			// The channel number comes from the button's Tag string ("1".."10"), so one handler
 			// serves all ten buttons. The register used is 2100 + channel - 1, so channel 10 maps
 			// to 2109.
-			int chlid = Convert.ToInt16(((Button)sender).Tag); 
+			int channel = Convert.ToInt16(((Button)sender).Tag); 
 			short[] val = { 500};
-			AppEquipInfo.AddOprParam("WPARAM", 2100 + chlid-1, val , "通道1输出500");
+			AppEquipInfo.AddOprParam("WPARAM", 2100 + channel-1, val , "通道1输出500");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
 
 		private void btndac_out2500_Click(object sender, EventArgs e)
 		{
-			int chlid = Convert.ToInt16(((Button)sender).Tag);
+			int channel = Convert.ToInt16(((Button)sender).Tag);
 			short[] val = { 2500 };
-			AppEquipInfo.AddOprParam("WPARAM", 2100 + chlid-1, val , "通道1输出2500");
+			AppEquipInfo.AddOprParam("WPARAM", 2100 + channel-1, val , "通道1输出2500");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
 
 		private void btndac_aj500_Click(object sender, EventArgs e)
 		{
-			int chlid = Convert.ToInt16(((Button)sender).Tag);
+			int channel = Convert.ToInt16(((Button)sender).Tag);
 			short[] val = {0, 500};
 			// Each channel owns four registers starting at 2200 + 4*(channel-1), and this handler
 			// writes {measured, 500} to the first two. For channel 3 that is 2208–2209.
 			// Text that is empty, not numeric, or outside -32768..32767 writes nothing.
 			if (!short.TryParse(txtAdjustVal1.Text, out val[0]))
 				return;
-			AppEquipInfo.AddOprParam("WPARAM", 2200 + 4*(chlid-1), val , "通道1输出500校准  ");
+			AppEquipInfo.AddOprParam("WPARAM", 2200 + 4*(channel-1), val , "通道1输出500校准  ");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
 
 		private void btndac_aj2500_Click(object sender, EventArgs e)
 		{
-			int chlid = Convert.ToInt16(((Button)sender).Tag);
+			int channel = Convert.ToInt16(((Button)sender).Tag);
 			short[] val = {0, 2500 };
 			if (!short.TryParse(txtAdjustVal2.Text, out val[0]))
 				return;
 			// Writes the actual value measured at the 2500 reference into the second register pair
 			// of this channel's block. For channel 3 the first register is 2200 + 4*2 + 2 = 2210.
 			// The pair is {measured, 2500}, and the measured value comes first.
-			AppEquipInfo.AddOprParam("WPARAM", 2200 + 4*(chlid-1) + 2, val , "通道1输出2500校准  ");
+			AppEquipInfo.AddOprParam("WPARAM", 2200 + 4*(channel-1) + 2, val , "通道1输出2500校准  ");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
 
@@ -102,13 +102,13 @@ namespace BrisaZo.View
 
 		private void btndac_test_Click(object sender, EventArgs e)
 		{
-			int chlid = Convert.ToInt16(((Button)sender).Tag);
+			int channel = Convert.ToInt16(((Button)sender).Tag);
 			short[] val = { 0 };
 			if (!short.TryParse(txtval.Text, out val[0]))
 				return;
 			// Test output registers run from 2000 to 2009, one per channel. The same txtval value
 			// is sent to whichever channel's button was clicked.
-			AppEquipInfo.AddOprParam("WPARAM", 2000 + chlid-1, val , "通道1输出  ");
+			AppEquipInfo.AddOprParam("WPARAM", 2000 + channel-1, val , "通道1输出  ");
 			((Button)sender).BackColor = System.Drawing.Color.LightSalmon;
 		}
 

@@ -201,14 +201,13 @@ namespace BrisaZo.View
                         {
                             if (dgvView.Rows.Count > i)
                             {
-                                int index = i;
                                 if (CEquipPT.PTMode == 0)//PT100
                                 {
-                                    dgvView.Rows[index].Cells["ColValRead"].Value = (CEquipPT.adc[3 * i] * 0.01).ToString("F2") + "℃";
+                                    dgvView.Rows[i].Cells["ColValRead"].Value = (CEquipPT.adc[3 * i] * 0.01).ToString("F2") + "℃";
                                 }
                                 else
                                 {
-                                    dgvView.Rows[index].Cells["ColValRead"].Value = (CEquipPT.adc[3 * i] * 0.1).ToString("F1") + "℃";
+                                    dgvView.Rows[i].Cells["ColValRead"].Value = (CEquipPT.adc[3 * i] * 0.1).ToString("F1") + "℃";
                                 }
                             }
                         }

@@ -96,10 +96,9 @@ namespace BrisaZo.View
                 {
                     if (this.dgvView.Rows.Count > i)
                     {
-                        int index = i;
-                        this.dgvView.Rows[index].Cells["ColMode"].Value = strMode[CEquipAI.adjust2[i * 3] % 4];
-                        this.dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.adjust2[i * 3 + 1];
-                        this.dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.adjust2[i * 3 + 2];
+                        this.dgvView.Rows[i].Cells["ColMode"].Value = strMode[CEquipAI.adjust2[i * 3] % 4];
+                        this.dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.adjust2[i * 3 + 1];
+                        this.dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.adjust2[i * 3 + 2];
                     }
                 }
             }
@@ -113,12 +112,12 @@ namespace BrisaZo.View
             {
                 return;
             }
-            int chanel = e.RowIndex;
-            if (chanel < 0)
+            int channel = e.RowIndex;
+            if (channel < 0)
             {
                 return;
             }
-            if (chanel >= CEquipAI.RegNum)
+            if (channel >= CEquipAI.RegNum)
             {
                 return;
             }
@@ -131,7 +130,7 @@ namespace BrisaZo.View
             }
             // Register address follows the same three-per-channel layout starting at 3300. Channel
             // 2 writes registers 3306 to 3308.
-            AppEquipInfo.AddOprParam("WPARAM", 3300 + chanel * 3, Param, "量程修改");
+            AppEquipInfo.AddOprParam("WPARAM", 3300 + channel * 3, Param, "量程修改");
             CEquipAI.ROffset = 3;
         }
 
@@ -180,11 +179,11 @@ namespace BrisaZo.View
         private void btnEnter_Click(object sender, EventArgs e)
         {
             Int16[] Param = new Int16[1];
-            Param[0] = (Int16)0xAA;
+            Param[0] = 0xAA;
             AppEquipInfo.AddOprParam("WPARAM", 1009, Param, "进入校准模式");
             // The read-back of register 1009 is queued right after the write, so it checks whether
             // calibration mode was entered.
-            AppEquipInfo.AddOprParam("RPARAM", 1009, (Int16)1, "检测校准模式");
+            AppEquipInfo.AddOprParam("RPARAM", 1009, 1, "检测校准模式");
         }
     }
 }

@@ -170,9 +170,8 @@ namespace BrisaZo.View
                             // "init" has built the grid.
                             if (dgvView.Rows.Count > i)
                             {
-                                int row = i;
                                 string formatstr = "F" + CParam.c[i];
-                                dgvView.Rows[row].Cells["ColValRead"].Value = (Model.CEquipAI.adc[3 * i] * CParam.a[i] + CParam.b[i]).ToString(formatstr) + CParam.unit[i];
+                                dgvView.Rows[i].Cells["ColValRead"].Value = (Model.CEquipAI.adc[3 * i] * CParam.a[i] + CParam.b[i]).ToString(formatstr) + CParam.unit[i];
                             }
                         }
                         LoadCurvInfo();
