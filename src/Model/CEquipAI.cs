@@ -13,8 +13,8 @@ namespace BrisaZo.Model
         /// fits in 133.
         /// </summary>
         public static ushort[] adc = new ushort[97];
-        public static ushort[] adjust1 = new ushort[133];
-        public static short[] adjust2 = new short[133];
+        public static ushort[] adjust = new ushort[133];
+        public static short[] offset = new short[133];
         public static ushort RegNum = 2;
         /// <summary>
         /// Remaining reads of the calibration and offset tables. An RPARAM read of 1009 resets both
@@ -57,7 +57,7 @@ namespace BrisaZo.Model
                 if (RAdjust > 0)
                 {
                     // RegNum * 4 calibration registers from 3100, so 8 for two channels.
-                    CSerial.ReadInfo(3100, RegNum * 4, ref adjust1, CEquipAI.SerialStack);
+                    CSerial.ReadInfo(3100, RegNum * 4, ref adjust, CEquipAI.SerialStack);
                     RAdjust--;
                     if (CDelegateEvent.AI_DelegateEvent != null)
                     {
@@ -66,7 +66,7 @@ namespace BrisaZo.Model
                 }
                 if (ROffset > 0)
                 {
-                    CSerial.ReadInfo(3300, RegNum *4, ref adjust2, CEquipAI.SerialStack);
+                    CSerial.ReadInfo(3300, RegNum *4, ref offset, CEquipAI.SerialStack);
                     ROffset--;
 
                     if (CDelegateEvent.AI_DelegateEvent != null)

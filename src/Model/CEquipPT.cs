@@ -9,8 +9,8 @@ namespace BrisaZo.Model
     public class CEquipPT
     {
         public static int[] adc = new int[97];
-        public static int[] adjust1 = new int[133];
-        public static short[] adjust2 = new short[33];
+        public static int[] adjust = new int[133];
+        public static short[] offset = new short[33];
         public static ushort RegNum = 2;
         /// <summary>
         /// These are countdowns of remaining reads. Each Readadjust call reads once and decrements,
@@ -44,7 +44,7 @@ namespace BrisaZo.Model
                 if (RAdjust > 0)
                 {
                     // Four registers per channel from 4200, so 8 for RegNum 2.
-                    CSerial.ReadInfo(4200, RegNum * 4, ref adjust1, SerialStack);
+                    CSerial.ReadInfo(4200, RegNum * 4, ref adjust, SerialStack);
                     RAdjust--;
                     if (CDelegateEvent.PT_DelegateEvent != null)
                     {
@@ -53,7 +53,7 @@ namespace BrisaZo.Model
                 }
                 if (ROffset > 0)
                 {
-                    CSerial.ReadInfo(4500, RegNum, ref adjust2, SerialStack);
+                    CSerial.ReadInfo(4500, RegNum, ref offset, SerialStack);
                     ROffset--;
 
                     if (CDelegateEvent.PT_DelegateEvent != null)

@@ -66,12 +66,12 @@ namespace BrisaZo.View
 
                         dgvView.Rows[index].Cells["ColIndex"].Value = (i + 1).ToString();
 
-                        // adjust1 holds four values per channel: ADC point 1, value 1, ADC point
+                        // adjust holds four values per channel: ADC point 1, value 1, ADC point
                         // 2, value 2. Channel 3 (i = 2) reads indices 8 to 11.
-                        dgvView.Rows[index].Cells["ColADCMax"].Value = CEquipAI.adjust1[i * 4];
-                        dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.adjust1[i * 4 + 1];
-                        dgvView.Rows[index].Cells["ColADCMin"].Value = CEquipAI.adjust1[i * 4 + 2];
-                        dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.adjust1[i * 4 + 3];
+                        dgvView.Rows[index].Cells["ColADCMax"].Value = CEquipAI.adjust[i * 4];
+                        dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.adjust[i * 4 + 1];
+                        dgvView.Rows[index].Cells["ColADCMin"].Value = CEquipAI.adjust[i * 4 + 2];
+                        dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.adjust[i * 4 + 3];
 
                         // adc holds three values per channel; slot +2 is the raw converter word
                         // and +1 the scaled reading. Channel 3 uses indices 8 and 7.
@@ -101,10 +101,10 @@ namespace BrisaZo.View
                     {
                         if (dgvView.Rows.Count > i)
                         {
-                            dgvView.Rows[i].Cells["ColADCMax"].Value = CEquipAI.adjust1[i * 4];
-                            dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.adjust1[i * 4 + 1];
-                            dgvView.Rows[i].Cells["ColADCMin"].Value = CEquipAI.adjust1[i * 4 + 2];
-                            dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.adjust1[i * 4 + 3];
+                            dgvView.Rows[i].Cells["ColADCMax"].Value = CEquipAI.adjust[i * 4];
+                            dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.adjust[i * 4 + 1];
+                            dgvView.Rows[i].Cells["ColADCMin"].Value = CEquipAI.adjust[i * 4 + 2];
+                            dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.adjust[i * 4 + 3];
                         }
                     }
 

@@ -65,12 +65,12 @@ namespace BrisaZo.View
                 {
                     int index = this.dgvView.Rows.Add();
                     this.dgvView.Rows[index].Cells["ColIndex"].Value = (i + 1).ToString();
-                    // Each channel owns three consecutive adjust2 entries: mode, min value, max
+                    // Each channel owns three consecutive offset entries: mode, min value, max
                     // value. Channel 2 reads entries 6, 7 and 8. The mode is taken modulo 4 so any
                     // stored value still indexes strMode.
-                    this.dgvView.Rows[index].Cells["ColMode"].Value = strMode[CEquipAI.adjust2[i * 3] % 4];
-                    this.dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.adjust2[i * 3 + 1];
-                    this.dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.adjust2[i * 3 + 2];
+                    this.dgvView.Rows[index].Cells["ColMode"].Value = strMode[CEquipAI.offset[i * 3] % 4];
+                    this.dgvView.Rows[index].Cells["ColValmin"].Value = CEquipAI.offset[i * 3 + 1];
+                    this.dgvView.Rows[index].Cells["ColValMax"].Value = CEquipAI.offset[i * 3 + 2];
                     // adc is also three entries per channel, but the converted reading comes first
                     // and the raw ADC value second. Channel 2 reads adc[6] as converted and adc[7]
                     // as raw.
@@ -96,9 +96,9 @@ namespace BrisaZo.View
                 {
                     if (this.dgvView.Rows.Count > i)
                     {
-                        this.dgvView.Rows[i].Cells["ColMode"].Value = strMode[CEquipAI.adjust2[i * 3] % 4];
-                        this.dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.adjust2[i * 3 + 1];
-                        this.dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.adjust2[i * 3 + 2];
+                        this.dgvView.Rows[i].Cells["ColMode"].Value = strMode[CEquipAI.offset[i * 3] % 4];
+                        this.dgvView.Rows[i].Cells["ColValmin"].Value = CEquipAI.offset[i * 3 + 1];
+                        this.dgvView.Rows[i].Cells["ColValMax"].Value = CEquipAI.offset[i * 3 + 2];
                     }
                 }
             }
