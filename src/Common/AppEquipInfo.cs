@@ -76,11 +76,11 @@ namespace BrisaZo.Common
         /// <summary>
         /// Payload of 32-bit values. The write sends two registers per element.
         /// </summary>
-        public OprParam(string oprtype, int regstart, int[] ureginfo, string remark)
+        public OprParam(string oprtype, int regstart, int[] s32reginfo, string remark)
         {
             this.OprType = oprtype;
             this.RegStart = (Int16)regstart;
-            this.s32RegInfo = ureginfo;
+            this.s32RegInfo = s32reginfo;
             this.Remark = remark;
         }
     }
@@ -137,9 +137,9 @@ namespace BrisaZo.Common
         {
             qOprParam.Enqueue(new OprParam(oprtype, index, uinfo, remark));
         }
-        public static void AddOprParam(string oprtype, int index, int[] uinfo, string remark)
+        public static void AddOprParam(string oprtype, int index, int[] s32info, string remark)
         {
-            qOprParam.Enqueue(new OprParam(oprtype, index, uinfo, remark));
+            qOprParam.Enqueue(new OprParam(oprtype, index, s32info, remark));
         }
         /// <summary>
         /// 初始化
